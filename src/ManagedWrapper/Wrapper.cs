@@ -1,0 +1,9 @@
+namespace ManagedWrapper
+{
+    /// <summary>
+    /// Has no members yet.
+    /// </summary>
+    public class Wrapper
+    {
+    }
+}
