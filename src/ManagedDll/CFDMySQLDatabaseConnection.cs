@@ -1,5 +1,6 @@
 namespace ManagedDll
 {
+using ATL;
 using System.Security;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
@@ -10,6 +11,48 @@ using System.Runtime.CompilerServices;
 	{
 		protected unsafe global::CFDMySQLDatabaseConnection* nativeHandle;
 
+		/// <summary>
+		/// CFDMySQLDatabaseConnection::CFDMySQLDatabaseConnection()
+		/// </summary>
+		public unsafe CFDMySQLDatabaseConnection() {
+			nativeHandle = Module1.MySqlConnectionConstruct((global::CFDMySQLDatabaseConnection*) Module1.@new((uint) sizeof(global::CFDMySQLDatabaseConnection)));
+		}
+
+		/// <summary>
+		/// void Open(System.String host, System.String user, System.String password, System.String database, CFDMySQLDatabaseConnectionInfo info)
+		/// </summary>
+		public unsafe void Open(string host, string user, string password, string database, CFDMySQLDatabaseConnectionInfo info) {
+			// Host, user, password, database and the unix socket (none) as native strings; the
+			// port comes from info.
+			string[] texts = { host, user, password, database, "" };
+			NativeBlock* strings = stackalloc NativeBlock[texts.Length];
+			for (int i = 0; i < texts.Length; i++)
+			{
+				fixed (char* chars = texts[i])
+				{
+					Module1.StringConstruct(strings + i, chars);
+				}
+			}
+			try
+			{
+				Module1.MySqlConnectionOpen(nativeHandle, strings, strings + 1, strings + 2, strings + 3, strings + 4, 0u, Module1.UConv(info));
+			}
+			finally
+			{
+				for (int i = 0; i < texts.Length; i++)
+				{
+					NativeBlock.Release(strings + i);
+				}
+			}
+		}
+
+		/// <summary>
+		/// CFDMySQLDatabaseInfo GetDatabaseInfo(): a new database info that the caller disposes
+		/// </summary>
+		public unsafe CFDMySQLDatabaseInfo GetDatabaseInfo() {
+			return new CFDMySQLDatabaseInfo((global::CFDMySQLDatabaseInfo*) Module1.MySqlConnectionGetDatabaseInfo(nativeHandle));
+		}
+
 
 		/// <summary>
 		/// inline CFDMySQLDatabaseConnection::CharSets GetCharSet()
@@ -17,7 +60,7 @@ using System.Runtime.CompilerServices;
 		public CharSets GetCharSet() {
 			// Casts the native int straight to CharSets with no range check, so unknown values
 			// pass through.
-			return (CharSets)((int) Module1.abl(nativeHandle));
+			return (CharSets)((int) Module1.MySqlConnectionGetCharSet(nativeHandle));
 		}
 
 		/// <summary>
@@ -27,7 +70,7 @@ using System.Runtime.CompilerServices;
 		public bool GetLowerCaseTableNames() {
 			byte n;
 			// Any nonzero native value becomes true.
-			if ((Module1.abm(nativeHandle)) == 0)
+			if ((Module1.MySqlConnectionGetValue(nativeHandle)) == 0)
 			{
 				n = (byte)0;
 			}
@@ -47,16 +90,24 @@ using System.Runtime.CompilerServices;
 			return (global::CFDDatabaseConnection*)nativeHandle;
 		}
 
+		private unsafe void DestroyNative() {
+			global::CFDMySQLDatabaseConnection* nativePtr = nativeHandle;
+			if (nativePtr != null)
+			{
+				Module1.MySqlConnectionDestruct(nativePtr);
+				Module1.delete((void*) nativePtr);
+			}
+		}
+
 		/// <summary>
 		/// CFDMySQLDatabaseConnection::~CFDMySQLDatabaseConnection(){}
 		/// </summary>
 		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
 			if (d)
 			{
-				// The try block is empty, so the native connection is never freed here; only base
-				// cleanup runs.
 				try
 				{
+					DestroyNative();
 				}
 				finally
 				{

@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 			{
 				// Runs the native cleanup call before memory is released; the order must stay this
 				// way.
-				Module1.vw(nativePtr);
+				Module1.MySqlForeignKeyFieldDestruct(nativePtr);
 				Module1.delete((void*) nativePtr);
 			}
 		}

@@ -1,0 +1,18 @@
+// The C++ runtime's own types that Module1's start-up plumbing names; opaque, as nothing here
+// runs that plumbing.
+internal struct e { }
+internal struct PostDllMain { }
+internal struct PostRawDllMain { }
+internal enum __enative_startup_state { }
+
+namespace b
+{
+	internal struct i { }
+	internal struct LanguageSupport { }
+	internal class ThisModule { }
+
+	namespace Progress
+	{
+		internal struct State { }
+	}
+}
