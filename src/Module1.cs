@@ -2329,7 +2329,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static List<ManagedDll.CFDTableInfo> UConv(NativeTableInfo* ddd)
 	{
-		__POSITION* ptr = (__POSITION*)(*(int*)((nint)ddd + 4));
+		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
 		List<ManagedDll.CFDTableInfo> list = new List<ManagedDll.CFDTableInfo>();
 		// An empty list (null head) yields an empty managed list, never null.
 		if (ptr != null)
@@ -2339,8 +2339,8 @@ internal partial class Module1
 				__POSITION* ptr2 = ptr;
 				// The next pointer is read before the current node is wrapped, so the loop ends
 				// right after the node whose next pointer is null.
-				ptr = (__POSITION*)(*(int*)ptr);
-				CFDAccessDAOTableInfo* ptr3 = (CFDAccessDAOTableInfo*)(*(int*)((nint)ptr2 + 8));
+				ptr = (__POSITION*)(*(nint*)ptr);
+				CFDAccessDAOTableInfo* ptr3 = (CFDAccessDAOTableInfo*)(*(nint*)((nint)ptr2 + 8));
 				list.Add(new ManagedDll.CFDAccessDAOTableInfo(ptr3));
 				if (ptr == null)
 				{
@@ -2360,14 +2360,14 @@ internal partial class Module1
 		List<ManagedDll.CFDIndexFieldInfo> list = new List<ManagedDll.CFDIndexFieldInfo>();
 		if (ddd != null && *(int*)((nint)ddd + 12) != 0)
 		{
-			__POSITION* ptr = (__POSITION*)(*(int*)((nint)ddd + 4));
+			__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
 			if (ptr != null)
 			{
 				while (true)
 				{
 					__POSITION* ptr2 = ptr;
-					ptr = (__POSITION*)(*(int*)ptr);
-					CFDIndexFieldInfo* ptr3 = (CFDIndexFieldInfo*)(*(int*)((nint)ptr2 + 8));
+					ptr = (__POSITION*)(*(nint*)ptr);
+					CFDIndexFieldInfo* ptr3 = (CFDIndexFieldInfo*)(*(nint*)((nint)ptr2 + 8));
 					list.Add(new ManagedDll.CFDIndexFieldInfo(ptr3));
 					if (ptr == null)
 					{
@@ -2436,15 +2436,15 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static List<ManagedDll.CFDFieldInfo> UConvMy(ab* ddd)
 	{
-		__POSITION* ptr = (__POSITION*)(*(int*)((nint)ddd + 4));
+		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
 		List<ManagedDll.CFDFieldInfo> list = new List<ManagedDll.CFDFieldInfo>();
 		if (ptr != null)
 		{
 			while (true)
 			{
 				__POSITION* ptr2 = ptr;
-				ptr = (__POSITION*)(*(int*)ptr);
-				ManagedDll.CFDMySQLFieldInfo item = new ManagedDll.CFDMySQLFieldInfo((CFDMySQLFieldInfo*)(*(int*)((nint)ptr2 + 8)));
+				ptr = (__POSITION*)(*(nint*)ptr);
+				ManagedDll.CFDMySQLFieldInfo item = new ManagedDll.CFDMySQLFieldInfo((CFDMySQLFieldInfo*)(*(nint*)((nint)ptr2 + 8)));
 				list.Add(item);
 				if (ptr == null)
 				{

@@ -4,6 +4,7 @@
  * through libmariadb. It opens no SSH tunnel: the tunnel settings are only kept.
  * Build: gcc -shared -fPIC -o libNativeDll.so NativeDll.c `mariadb_config --cflags --libs`
  */
+#include <errno.h>
 #include <stddef.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -239,6 +240,8 @@ void MySqlConnectionOpen(CFDMySQLDatabaseConnection *self, const CString *host, 
 		fprintf(stderr, "NativeDll: %s\n", mysql_error(self->mysql));
 	for (int i = 0; i < 5; i++)
 		free(text[i]);
+	/* The call's last error, which the wrapper reads: 0, or the server's error number. */
+	errno = (int)mysql_errno(self->mysql);
 }
 
 int MySqlConnectionGetCharSet(CFDMySQLDatabaseConnection *self) { return self->char_set; }

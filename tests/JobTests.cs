@@ -3,6 +3,7 @@ namespace ManagedDll.Tests
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Xunit;
 
@@ -18,6 +19,12 @@ using Xunit;
 				Assert.Equal(Server.Port, info.GetHostPort());
 				connection.Open(Server.Host, Server.User, Server.Password, "fd_latin1", info);
 				Assert.Equal(CharSets.latin1, connection.GetCharSet());
+			}
+			using (CFDMySQLDatabaseConnectionInfo info = new CFDMySQLDatabaseConnectionInfo())
+			using (CFDMySQLDatabaseConnection connection = new CFDMySQLDatabaseConnection())
+			{
+				info.SetHostPort(Server.Port);
+				Assert.Throws<SEHException>(() => connection.Open(Server.Host, Server.User, "wrong", "fd_latin1", info));
 			}
 		}
 
@@ -81,6 +88,7 @@ using Xunit;
 		public void DisposeClosesTheServerSession()
 		{
 			CFDMySQLDatabaseConnection connection = Server.Open("fd_session");
+			CFDMySQLDatabaseInfo database = connection.GetDatabaseInfo();
 			Assert.Equal(1, SessionsOnTheSessionDatabase());
 			connection.Dispose();
 			for (int tries = 0; tries < 50 && SessionsOnTheSessionDatabase() != 0; tries++)
@@ -88,6 +96,13 @@ using Xunit;
 				Thread.Sleep(100);
 			}
 			Assert.Equal(0, SessionsOnTheSessionDatabase());
+			// A second Dispose frees nothing twice.
+			CFDMySQLDatabaseConnectionInfo info = new CFDMySQLDatabaseConnectionInfo();
+			CFDSSHTunnelInfo tunnel = new CFDSSHTunnelInfo();
+			foreach (IDisposable wrapper in new IDisposable[] { connection, database, database, info, info, tunnel, tunnel })
+			{
+				wrapper.Dispose();
+			}
 		}
 
 		private static CharSets CharSetOf(string database)

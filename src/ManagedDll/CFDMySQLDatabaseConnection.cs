@@ -36,6 +36,12 @@ using System.Runtime.CompilerServices;
 			try
 			{
 				Module1.MySqlConnectionOpen(nativeHandle, strings, strings + 1, strings + 2, strings + 3, strings + 4, 0u, Module1.UConv(info));
+				// A failed open leaves the server's error number as the call's last error.
+				int error = Marshal.GetLastWin32Error();
+				if (error != 0)
+				{
+					throw new SEHException("MySqlConnectionOpen failed with server error " + error);
+				}
 			}
 			finally
 			{
@@ -96,6 +102,7 @@ using System.Runtime.CompilerServices;
 			{
 				Module1.MySqlConnectionDestruct(nativePtr);
 				Module1.delete((void*) nativePtr);
+				nativeHandle = null;
 			}
 		}
 

@@ -15,6 +15,7 @@ namespace ManagedDll
 			{
 				Module1.MySqlConnectionInfoDestruct(nativePtr);
 				Module1.delete((void*) nativePtr);
+				nativeHandle = null;
 			}
 		}
 	}

@@ -15,6 +15,7 @@ namespace ManagedDll
 			{
 				Module1.MySqlDatabaseInfoDestruct(nativePtr);
 				Module1.delete((void*) nativePtr);
+				nativeHandle = null;
 			}
 		}
 	}

@@ -31,6 +31,7 @@ using System;
 			{
 				Module1.SshTunnelInfoDestruct(nativePtr);
 				Module1.delete((void*) nativePtr);
+				nativeHandle = null;
 			}
 		}
 	}
