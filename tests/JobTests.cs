@@ -19,12 +19,10 @@ using Xunit;
 				Assert.Equal(Server.Port, info.GetHostPort());
 				connection.Open(Server.Host, Server.User, Server.Password, "fd_latin1", info);
 				Assert.Equal(CharSets.latin1, connection.GetCharSet());
-			}
-			using (CFDMySQLDatabaseConnectionInfo info = new CFDMySQLDatabaseConnectionInfo())
-			using (CFDMySQLDatabaseConnection connection = new CFDMySQLDatabaseConnection())
-			{
-				info.SetHostPort(Server.Port);
-				Assert.Throws<SEHException>(() => connection.Open(Server.Host, Server.User, "wrong", "fd_latin1", info));
+				using (CFDMySQLDatabaseConnection refused = new CFDMySQLDatabaseConnection())
+				{
+					Assert.Throws<SEHException>(() => refused.Open(Server.Host, Server.User, "wrong", "fd_latin1", info));
+				}
 			}
 		}
 
