@@ -157,27 +157,27 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern char* SimpleStringGetChars(ATL.v* p0);
+	public unsafe static extern char* SimpleStringGetChars(ATL.CSimpleString* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "StringCopyConstruct", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* StringConstruct(NativeBlock* p0, NativeBlock* p1);
+	public unsafe static extern CString* StringConstruct(CString* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* StringConstruct(NativeBlock* p0, sbyte* p1);
+	public unsafe static extern CString* StringConstruct(CString* p0, sbyte* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void StringDestruct(NativeBlock* p0);
+	public unsafe static extern void StringDestruct(CString* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* StringAssign(NativeBlock* p0, sbyte* p1);
+	public unsafe static extern CString* StringAssign(CString* p0, sbyte* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -197,7 +197,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlFieldSetText1(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlFieldSetText1(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -222,17 +222,17 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlFieldGetText1(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlFieldGetText1(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlFieldGetText2(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlFieldGetText2(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlFieldSetText2(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlFieldSetText2(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -252,7 +252,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlFieldGetText3(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlFieldGetText3(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -287,7 +287,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlFieldSetText3(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlFieldSetText3(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -302,7 +302,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlFieldSetDefault(CFDMySQLFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlFieldSetDefault(CFDMySQLFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -392,11 +392,11 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText1(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText1(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ObjectInfoSetText1(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ObjectInfoSetText1(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -404,27 +404,27 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText2(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText2(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText3(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText3(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ObjectInfoSetText2(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ObjectInfoSetText2(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText4(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText4(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ObjectInfoSetText3(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ObjectInfoSetText3(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText5(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText5(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -432,11 +432,11 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ObjectInfoGetText6(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ObjectInfoGetText6(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ObjectInfoSetText4(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ObjectInfoSetText4(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -566,19 +566,19 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ForeignKeyFieldGetText1(CFDForeignKeyFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ForeignKeyFieldGetText1(CFDForeignKeyFieldInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ForeignKeyFieldGetText2(CFDForeignKeyFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ForeignKeyFieldGetText2(CFDForeignKeyFieldInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ForeignKeyFieldSetText1(CFDForeignKeyFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ForeignKeyFieldSetText1(CFDForeignKeyFieldInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ForeignKeyFieldSetText2(CFDForeignKeyFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ForeignKeyFieldSetText2(CFDForeignKeyFieldInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -592,43 +592,43 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ConnectionInfoGetText1(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ConnectionInfoGetText1(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ConnectionInfoGetText2(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ConnectionInfoGetText2(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ConnectionInfoGetText3(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ConnectionInfoGetText3(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ConnectionInfoSetText1(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ConnectionInfoSetText1(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ConnectionInfoSetText2(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ConnectionInfoSetText2(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ConnectionInfoSetText3(CFDDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ConnectionInfoSetText3(CFDDatabaseConnectionInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CFDTableInfo* DatabaseInfoFindTable(CFDDatabaseInfo* p0, NativeBlock* p1);
+	public unsafe static extern CFDTableInfo* DatabaseInfoFindTable(CFDDatabaseInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* IndexFieldGetText(CFDIndexFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* IndexFieldGetText(CFDIndexFieldInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void IndexFieldSetText(CFDIndexFieldInfo* p0, NativeBlock* p1);
+	public unsafe static extern void IndexFieldSetText(CFDIndexFieldInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CFDFieldInfo* TableInfoFindField(CFDTableInfo* p0, NativeBlock* p1);
+	public unsafe static extern CFDFieldInfo* TableInfoFindField(CFDTableInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -637,7 +637,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, EntryPoint = "StringConstructWide", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* StringConstruct(NativeBlock* p0, char* p1);
+	public unsafe static extern CString* StringConstruct(CString* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -660,22 +660,22 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionOpen(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1, NativeBlock* p2, NativeBlock* p3, NativeBlock* p4, NativeBlock* p5, NativeBlock* p6, int p7);
+	public unsafe static extern void DaoConnectionOpen(CFDAccessDAODatabaseConnection* p0, CString* p1, CString* p2, CString* p3, CString* p4, CString* p5, CString* p6, int p7);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionCreate(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionCreate(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionCreate(NativeBlock* p0, NativeBlock* p1, NativeBlock* p2, NativeBlock* p3, NativeBlock* p4, NativeBlock* p5, int p6);
+	public unsafe static extern void DaoConnectionCreate(CString* p0, CString* p1, CString* p2, CString* p3, CString* p4, CString* p5, int p6);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int DaoConnectionCheck(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1, NativeBlock* p2, NativeBlock* p3, NativeBlock* p4, NativeBlock* p5, NativeBlock* p6);
+	public unsafe static extern int DaoConnectionCheck(CFDAccessDAODatabaseConnection* p0, CString* p1, CString* p2, CString* p3, CString* p4, CString* p5, CString* p6);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -685,27 +685,27 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionGetText1(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionGetText1(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionSetText1(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionSetText1(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionSetText2(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionSetText2(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int DaoConnectionExecute(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern int DaoConnectionExecute(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionGetText2(CFDAccessDAODatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionGetText2(CFDAccessDAODatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -749,12 +749,12 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionInfoGetText1(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionInfoGetText1(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionInfoGetText2(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionInfoGetText2(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -764,17 +764,17 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionInfoGetText3(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionInfoGetText3(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionInfoGetText4(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionInfoGetText4(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* DaoConnectionInfoGetText5(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* DaoConnectionInfoGetText5(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -784,17 +784,17 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionInfoSetText1(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionInfoSetText1(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionInfoSetText2(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionInfoSetText2(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void DaoConnectionInfoSetText3(CFDAccessDAODatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void DaoConnectionInfoSetText3(CFDAccessDAODatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -863,7 +863,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ObjectInfoSetText5(CFDObjectInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ObjectInfoSetText5(CFDObjectInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -906,7 +906,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionOpen(CFDMySQLDatabaseConnection* p0, NativeBlock* p1, NativeBlock* p2, NativeBlock* p3, NativeBlock* p4, NativeBlock* p5, uint p6, CFDMySQLDatabaseConnectionInfo* p7);
+	public unsafe static extern void MySqlConnectionOpen(CFDMySQLDatabaseConnection* p0, CString* p1, CString* p2, CString* p3, CString* p4, CString* p5, uint p6, CFDMySQLDatabaseConnectionInfo* p7);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -921,32 +921,32 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionGetText1(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionGetText1(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionSetText1(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlConnectionSetText1(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionSetText2(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlConnectionSetText2(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionSetText3(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlConnectionSetText3(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int MySqlConnectionExecute(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern int MySqlConnectionExecute(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionGetText2(CFDMySQLDatabaseConnection* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionGetText2(CFDMySQLDatabaseConnection* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -990,22 +990,22 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionInfoGetText1(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionInfoGetText1(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionInfoGetText2(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionInfoGetText2(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionInfoGetText3(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionInfoGetText3(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlConnectionInfoGetText4(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlConnectionInfoGetText4(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1015,12 +1015,12 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionInfoSetText1(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlConnectionInfoSetText1(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionInfoSetText2(CFDMySQLDatabaseConnectionInfo* p0, NativeBlock* p1);
+	public unsafe static extern void MySqlConnectionInfoSetText2(CFDMySQLDatabaseConnectionInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1089,7 +1089,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern w* MySqlDatabaseInfoGetList(CFDMySQLDatabaseInfo* p0);
+	public unsafe static extern CStringList* MySqlDatabaseInfoGetList(CFDMySQLDatabaseInfo* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1150,12 +1150,12 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlExceptionGetText1(CFDMySQLException* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlExceptionGetText1(CFDMySQLException* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* MySqlExceptionGetText2(CFDMySQLException* p0, NativeBlock* p1);
+	public unsafe static extern CString* MySqlExceptionGetText2(CFDMySQLException* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1241,15 +1241,15 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* ForeignKeyInfoGetText(CFDForeignKeyInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* ForeignKeyInfoGetText(CFDForeignKeyInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ForeignKeyInfoSetText1(CFDForeignKeyInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ForeignKeyInfoSetText1(CFDForeignKeyInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ForeignKeyInfoSetText2(CFDForeignKeyInfo* p0, NativeBlock* p1);
+	public unsafe static extern void ForeignKeyInfoSetText2(CFDForeignKeyInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1257,11 +1257,11 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CFDForeignKeyFieldInfo* ForeignKeyInfoFindField1(CFDForeignKeyInfo* p0, NativeBlock* p1);
+	public unsafe static extern CFDForeignKeyFieldInfo* ForeignKeyInfoFindField1(CFDForeignKeyInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CFDForeignKeyFieldInfo* ForeignKeyInfoFindField2(CFDForeignKeyInfo* p0, NativeBlock* p1);
+	public unsafe static extern CFDForeignKeyFieldInfo* ForeignKeyInfoFindField2(CFDForeignKeyInfo* p0, CString* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1280,7 +1280,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlQueryOpen(CFDMySQLRecordsetQuery* p0, CFDMySQLDatabaseConnection* p1, NativeBlock* p2, int p3);
+	public unsafe static extern void MySqlQueryOpen(CFDMySQLRecordsetQuery* p0, CFDMySQLDatabaseConnection* p1, CString* p2, int p3);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1504,7 +1504,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* EnigmaGetText1(Enigma* p0, NativeBlock* p1, NativeBlock* p2, NativeBlock* p3, NativeBlock* p4, NativeBlock* p5, int p6);
+	public unsafe static extern CString* EnigmaGetText1(Enigma* p0, CString* p1, CString* p2, CString* p3, CString* p4, CString* p5, int p6);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1514,12 +1514,12 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int EnigmaGetValue2(Enigma* p0, NativeBlock* p1);
+	public unsafe static extern int EnigmaGetValue2(Enigma* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* EnigmaGetText2(Enigma* p0, NativeBlock* p1, NativeBlock* p2);
+	public unsafe static extern CString* EnigmaGetText2(Enigma* p0, CString* p1, CString* p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1648,17 +1648,17 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* StringAssign(NativeBlock* p0, char* p1);
+	public unsafe static extern CString* StringAssign(CString* p0, char* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ATL.v* SimpleStringConstruct(ATL.v* p0, ATL.IAtlStringMgr* p1);
+	public unsafe static extern ATL.CSimpleString* SimpleStringConstruct(ATL.CSimpleString* p0, ATL.IAtlStringMgr* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SimpleStringDestruct(ATL.v* p0);
+	public unsafe static extern void SimpleStringDestruct(ATL.CSimpleString* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1691,12 +1691,12 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText1(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText1(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText1(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText1(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1711,22 +1711,22 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText2(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText2(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText2(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText2(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText3(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText3(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText3(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText3(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1751,22 +1751,22 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText4(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText4(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText4(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText4(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText5(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText5(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText5(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText5(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1831,22 +1831,22 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText6(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText6(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText6(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText6(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern NativeBlock* SshTunnelInfoGetText7(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern CString* SshTunnelInfoGetText7(CFDSSHTunnelInfo* p0, CString* p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void SshTunnelInfoSetText7(CFDSSHTunnelInfo* p0, NativeBlock* p1);
+	public unsafe static extern void SshTunnelInfoSetText7(CFDSSHTunnelInfo* p0, CString* p1);
 
 	/// <summary>
 	/// Fills a PostDllMain record: the int at offset 0 holds AfxIsModuleDll's result and the int at
@@ -2459,12 +2459,12 @@ internal partial class Module1
 	/// Same walk over a list of strings: each node holds its CString at offset 8, whose chars are
 	/// copied into a new managed string.
 	/// </summary>
-	internal unsafe static List<string> UConvMy(w* ddd)
+	internal unsafe static List<string> UConvMy(CStringList* ddd)
 	{
 		List<string> list = new List<string>();
 		for (__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4)); ptr != null; ptr = (__POSITION*)(*(nint*)ptr))
 		{
-			list.Add(new string(SimpleStringGetChars((ATL.v*)((nint)ptr + 8))));
+			list.Add(new string(SimpleStringGetChars((ATL.CSimpleString*)((nint)ptr + 8))));
 		}
 		return list;
 	}
@@ -2482,7 +2482,7 @@ internal partial class Module1
 	/// Destroys the native string passed in, so the caller must not use str afterwards. It always
 	/// returns 1.
 	/// </summary>
-	internal unsafe static int ExecuteWithStringOutput(CFDDatabaseConnection* d, NativeBlock* str)
+	internal unsafe static int ExecuteWithStringOutput(CFDDatabaseConnection* d, CString* str)
 	{
 		StringDestruct(str);
 		return 1;

@@ -45,12 +45,12 @@ internal struct Enigma { }
 internal struct NativeTableInfo { }
 internal struct aa { }
 internal struct ab { }
-internal struct w { }
 internal struct __POSITION { }
 
 internal struct CCmdTarget { }
 internal struct CPlex { }
 internal struct CPtrArray { }
+internal struct CStringList { }
 internal struct CRuntimeClass { }
 internal struct CTypeLibCache { }
 internal struct CDaoDatabase { }

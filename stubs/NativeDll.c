@@ -12,7 +12,7 @@
 #include <string.h>
 #include <mysql.h>
 
-/* CString: one pointer to NUL-terminated UTF-16 (ATL::NativeBlock, 8 bytes). */
+/* ATL::CString: one pointer to NUL-terminated UTF-16, 8 bytes. */
 typedef struct { uint16_t *chars; } CString;
 
 typedef struct CFDMySQLTableInfo { CString name; } CFDMySQLTableInfo;

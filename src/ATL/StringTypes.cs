@@ -2,6 +2,6 @@ namespace ATL
 {
 	// ATL's string types that the declarations in Module1 name; opaque, as only their pointers
 	// are handed on.
-	internal struct v { }
+	internal struct CSimpleString { }
 	internal struct IAtlStringMgr { }
 }

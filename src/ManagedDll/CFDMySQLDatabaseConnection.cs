@@ -25,7 +25,7 @@ using System.Runtime.CompilerServices;
 			// Host, user, password, database and the unix socket (none) as native strings; the
 			// port comes from info.
 			string[] texts = { host, user, password, database, "" };
-			NativeBlock* strings = stackalloc NativeBlock[texts.Length];
+			CString* strings = stackalloc CString[texts.Length];
 			for (int i = 0; i < texts.Length; i++)
 			{
 				fixed (char* chars = texts[i])
@@ -47,7 +47,7 @@ using System.Runtime.CompilerServices;
 			{
 				for (int i = 0; i < texts.Length; i++)
 				{
-					NativeBlock.Release(strings + i);
+					CString.Release(strings + i);
 				}
 			}
 		}

@@ -9,17 +9,17 @@ using Microsoft.VisualC;
 	[MiscellaneousBits(0x40)]
 	[NativeCppClass]
 	[StructLayout(LayoutKind.Sequential, Size=8)]
-	internal struct NativeBlock
+	internal struct CString
 	{
 		[SpecialName]
-		public static unsafe void CopyFrom(NativeBlock* target, NativeBlock* source) {
+		public static unsafe void CopyFrom(CString* target, CString* source) {
 			// Copies through native code, so both pointers must point to valid blocks.
 			Module1.StringConstruct(target, source);
 		}
 
 
 		[SpecialName]
-		public static unsafe void Release(NativeBlock* target) {
+		public static unsafe void Release(CString* target) {
 			Module1.StringDestruct(target);
 		}
 
