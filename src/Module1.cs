@@ -25,13 +25,13 @@ internal partial class Module1
 	internal static int ShutdownStarted;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State UnloadState;
+	internal static CrtImplementationDetails.Progress.State UnloadState;
 
 	[FixedAddressValueType]
 	internal static bool IsInitialized;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State InitState;
+	internal static CrtImplementationDetails.Progress.State InitState;
 
 	/// <summary>
 	/// Must be nonzero for OnProcessExitEvent to do anything; ClearExitRegistered resets it to 0.
@@ -40,10 +40,10 @@ internal partial class Module1
 	internal static int ExitRegistered;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State StartupState;
+	internal static CrtImplementationDetails.Progress.State StartupState;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State ExitState;
+	internal static CrtImplementationDetails.Progress.State ExitState;
 
 	/// <summary>
 	/// Capacity of the app-domain exit list in slots, set to 32 to match the 128-byte block.
@@ -52,7 +52,7 @@ internal partial class Module1
 	internal static uint __exit_list_size_app_domain;
 
 	[FixedAddressValueType]
-	internal static unsafe b.i HandleCookie;
+	internal static unsafe CrtImplementationDetails.GCHandleCookie HandleCookie;
 
 	/// <summary>
 	/// Encoded begin and end of the app-domain exit list; equal values mean no entries.
@@ -1997,31 +1997,31 @@ internal partial class Module1
 
 	internal static void ResetStartupState()
 	{
-		StartupState = default(b.Progress.State);
+		StartupState = default(CrtImplementationDetails.Progress.State);
 	}
 
 	internal static void ResetInitState()
 	{
-		InitState = default(b.Progress.State);
+		InitState = default(CrtImplementationDetails.Progress.State);
 	}
 
 	internal static void ResetExitState()
 	{
-		ExitState = default(b.Progress.State);
+		ExitState = default(CrtImplementationDetails.Progress.State);
 	}
 
 	internal static void ResetUnloadState()
 	{
-		UnloadState = default(b.Progress.State);
+		UnloadState = default(CrtImplementationDetails.Progress.State);
 	}
 
 	/// <summary>
 	/// Sets the failure text on the handle in d before tr() runs, so a throw from tr() is reported
 	/// with this message.
 	/// </summary>
-	internal unsafe static void OnAppDomainInitFailed(b.LanguageSupport* d)
+	internal unsafe static void OnAppDomainInitFailed(CrtImplementationDetails.LanguageSupport* d)
 	{
-		SetHandleTarget((e*)d, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetHandleTarget((HandleSlot*)d, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		tr();
 	}
 
@@ -2030,9 +2030,9 @@ internal partial class Module1
 	/// unload-registration text.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static void OnUnloadRegistrationFailed(b.LanguageSupport* d)
+	internal unsafe static void OnUnloadRegistrationFailed(CrtImplementationDetails.LanguageSupport* d)
 	{
-		SetHandleTarget((e*)d, "The C++ module failed to load during registration for the unload events.\n");
+		SetHandleTarget((HandleSlot*)d, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterExitEventHandler(new EventHandler(OnProcessExitEvent));
 	}
 
@@ -2092,7 +2092,7 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void CompleteLoadFailure(b.LanguageSupport* d, Exception innerException)
+	internal unsafe static void CompleteLoadFailure(CrtImplementationDetails.LanguageSupport* d, Exception innerException)
 	{
 		try
 		{
@@ -2115,13 +2115,13 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void LoadNativeModule(b.LanguageSupport* d)
+	internal unsafe static void LoadNativeModule(CrtImplementationDetails.LanguageSupport* d)
 	{
 		bool flag = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetHandleTarget((e*)d, "The C++ module failed to load.\n");
+			SetHandleTarget((HandleSlot*)d, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// The try block is empty and the increment sits in the finally on purpose. A finally
 			// cannot be cut off by an asynchronous abort, so the counter change and the flag that
@@ -2146,19 +2146,19 @@ internal partial class Module1
 			}
 			// Reports the message stored in the handle, together with the exception that caused
 			// the failure.
-			ReportModuleLoadError(GetHandleTarget((e*)d), innerException);
+			ReportModuleLoadError(GetHandleTarget((HandleSlot*)d), innerException);
 		}
 	}
 
-	internal unsafe static b.LanguageSupport* AllocateHandle(b.LanguageSupport* d)
+	internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* d)
 	{
-		AllocHandleSlot((e*)d);
+		AllocHandleSlot((HandleSlot*)d);
 		return d;
 	}
 
-	internal unsafe static void FreeHandle(b.LanguageSupport* d)
+	internal unsafe static void FreeHandle(CrtImplementationDetails.LanguageSupport* d)
 	{
-		FreeHandleSlot((e*)d);
+		FreeHandleSlot((HandleSlot*)d);
 	}
 
 	/// <summary>
@@ -2167,14 +2167,14 @@ internal partial class Module1
 	/// the IntPtr from those same 4 bytes.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static e* AllocHandleSlot(e* d)
+	internal unsafe static HandleSlot* AllocHandleSlot(HandleSlot* d)
 	{
 		*(int*)d = (int)(IntPtr)GCHandle.Alloc(null);
 		return d;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeHandleSlot(e* d)
+	internal unsafe static void FreeHandleSlot(HandleSlot* d)
 	{
 		// Frees the handle and then zeroes the slot, so GetHandleValue later sees 0 and returns
 		// null. Calling this twice on one slot would free a handle that no longer exists.
@@ -2189,7 +2189,7 @@ internal partial class Module1
 	/// that, if the step throws, GetHandleTarget can report what was being attempted.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static e* SetHandleTarget(e* d, string t)
+	internal unsafe static HandleSlot* SetHandleTarget(HandleSlot* d, string t)
 	{
 		IntPtr value = new IntPtr(*(int*)d);
 		GCHandle gCHandle = (GCHandle)value;
@@ -2201,7 +2201,7 @@ internal partial class Module1
 	/// The cast to string assumes the target was set through SetHandleTarget. Any other target type
 	/// throws InvalidCastException here.
 	/// </summary>
-	internal unsafe static string GetHandleTarget(e* d)
+	internal unsafe static string GetHandleTarget(HandleSlot* d)
 	{
 		IntPtr value = new IntPtr(*(int*)d);
 		GCHandle gCHandle = (GCHandle)value;
@@ -2278,7 +2278,7 @@ internal partial class Module1
 	/// is returned boxed, so callers must unbox it before use.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static ValueType GetHandleValue(b.i* d)
+	internal unsafe static ValueType GetHandleValue(CrtImplementationDetails.GCHandleCookie* d)
 	{
 		uint num = (uint)(*(int*)d);
 		if (num != 0)
@@ -2293,7 +2293,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static ModuleHandle GetThisModuleHandle()
 	{
-		return typeof(b.ThisModule).Module.ModuleHandle;
+		return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	/// <summary>
@@ -2355,7 +2355,7 @@ internal partial class Module1
 	/// The only converter that accepts null. It returns an empty list when ddd is null or when the
 	/// int at offset 12 is zero, and only then reads the head at offset 4.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDIndexFieldInfo> UConv(aa* ddd)
+	internal unsafe static List<ManagedDll.CFDIndexFieldInfo> UConv(IndexFieldList* ddd)
 	{
 		List<ManagedDll.CFDIndexFieldInfo> list = new List<ManagedDll.CFDIndexFieldInfo>();
 		if (ddd != null && *(int*)((nint)ddd + 12) != 0)
@@ -2409,7 +2409,7 @@ internal partial class Module1
 	/// Same node layout (next at offset 0, element at offset 8); elements are wrapped as Access DAO
 	/// fields. ddd must not be null.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDFieldInfo> UConv(ab* ddd)
+	internal unsafe static List<ManagedDll.CFDFieldInfo> UConv(FieldList* ddd)
 	{
 		__POSITION* ptr = (__POSITION*)(*(int*)((nint)ddd + 4));
 		List<ManagedDll.CFDFieldInfo> list = new List<ManagedDll.CFDFieldInfo>();
@@ -2434,7 +2434,7 @@ internal partial class Module1
 	/// MySQL counterpart of the field converter. The list kind must match, because the element
 	/// pointer is cast without any check.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDFieldInfo> UConvMy(ab* ddd)
+	internal unsafe static List<ManagedDll.CFDFieldInfo> UConvMy(FieldList* ddd)
 	{
 		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
 		List<ManagedDll.CFDFieldInfo> list = new List<ManagedDll.CFDFieldInfo>();

@@ -43,8 +43,8 @@ internal struct CFDSerializer { }
 internal struct CFDClassFactory { }
 internal struct Enigma { }
 internal struct NativeTableInfo { }
-internal struct aa { }
-internal struct ab { }
+internal struct IndexFieldList { }
+internal struct FieldList { }
 internal struct __POSITION { }
 
 internal struct CCmdTarget { }

@@ -1,13 +1,13 @@
 // The C++ runtime's own types that Module1's start-up plumbing names; opaque, as nothing here
 // runs that plumbing.
-internal struct e { }
+internal struct HandleSlot { }
 internal struct PostDllMain { }
 internal struct PostRawDllMain { }
 internal enum __enative_startup_state { }
 
-namespace b
+namespace CrtImplementationDetails
 {
-	internal struct i { }
+	internal struct GCHandleCookie { }
 	internal struct LanguageSupport { }
 	internal class ThisModule { }
 
