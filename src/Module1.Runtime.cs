@@ -8,25 +8,25 @@ using System.Security;
 internal partial class Module1
 {
 	[FixedAddressValueType]
-	internal static int ch;
+	internal static int LoadCount;
 
 	[FixedAddressValueType]
-	internal static bool ce;
+	internal static bool InitializedPerProcess;
 
 	[FixedAddressValueType]
-	internal static bool cg;
+	internal static bool InitializedNative;
 
 	[FixedAddressValueType]
-	internal static bool ck;
+	internal static bool OwnsNativeStartup;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* cr;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* cs;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	[FixedAddressValueType]
-	internal static uint cq;
+	internal static uint __exit_list_size;
 
 	[FixedAddressValueType]
 	internal static uint __native_dllmain_reason;
@@ -39,35 +39,35 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern bool to();
+	public static extern bool HasPerProcess();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern bool tp();
+	public static extern bool HasNative();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern bool uu();
+	public static extern bool IsCoreReady();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void tr();
+	public static extern void InitializeDefaultAppDomain();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void ui();
+	public static extern void UninitializeModule();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void ut();
+	public static extern void InitializeCore();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uw();
+	public static extern void AppDomainExitHook();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void vj();
+	public static extern void ModuleExitHook();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -79,7 +79,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uf(CrtImplementationDetails.LanguageSupport* p0);
+	public unsafe static extern void InitializeModule(CrtImplementationDetails.LanguageSupport* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]

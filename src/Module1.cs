@@ -1962,14 +1962,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns true in two cases: when to() is true and ce is false, or when tp() is true, cg is
+	/// Returns true in two cases: when HasPerProcess() is true and InitializedPerProcess is false, or when HasNative() is true, InitializedNative is
 	/// false and __native_startup_state is still default. Otherwise it returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ShouldInitializeNative()
 	{
 		int result;
-		if ((byte)(to() ? ((!ce) ? 1 : 0) : 0) == 0 && !(tp() && !cg && __native_startup_state == default(__enative_startup_state)))
+		if ((byte)(HasPerProcess() ? ((!InitializedPerProcess) ? 1 : 0) : 0) == 0 && !(HasNative() && !InitializedNative && __native_startup_state == default(__enative_startup_state)))
 		{
 			result = 0;
 		}
@@ -2016,13 +2016,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Sets the failure text on the handle in d before tr() runs, so a throw from tr() is reported
+	/// Sets the failure text on the handle in d before InitializeDefaultAppDomain() runs, so a throw from InitializeDefaultAppDomain() is reported
 	/// with this message.
 	/// </summary>
 	internal unsafe static void OnAppDomainInitFailed(CrtImplementationDetails.LanguageSupport* d)
 	{
 		SetHandleTarget((HandleSlot*)d, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		tr();
+		InitializeDefaultAppDomain();
 	}
 
 	/// <summary>
@@ -2043,22 +2043,22 @@ internal partial class Module1
 
 	/// <summary>
 	/// Exit callback. The order matters: _exit_callback runs first, then the flags are cleared.
-	/// _cexit runs only when ck is set, and it must run before the startup state is reset to
+	/// _cexit runs only when OwnsNativeStartup is set, and it must run before the startup state is reset to
 	/// default.
 	/// </summary>
 	internal static unsafe int OnProcessExit(void* cookie)
 	{
 		_exit_callback();
-		ce = false;
-		if (ck)
+		InitializedPerProcess = false;
+		if (OwnsNativeStartup)
 		{
 			_cexit();
 			// Resetting to default lets ShouldInitializeNative's default-state test pass again
 			// afterwards.
 			__native_startup_state = default(__enative_startup_state);
-			ck = false;
+			OwnsNativeStartup = false;
 		}
-		cg = false;
+		InitializedNative = false;
 		// Always returns 0, whatever path was taken.
 		return 0;
 	}
@@ -2075,19 +2075,19 @@ internal partial class Module1
 		// first caller, the one that sees 0, proceed; later callers see 1 and skip.
 		if (ExitRegistered != 0 && Interlocked.Exchange(ref ShutdownStarted, 1) == 0)
 		{
-			// The decrement is taken before the callback, but ui runs after it, and only for the
-			// caller that brought ch to zero.
-			bool flag = Interlocked.Decrement(ref ch) == 0;
+			// The decrement is taken before the callback, but UninitializeModule runs after it, and only for the
+			// caller that brought LoadCount to zero.
+			bool flag = Interlocked.Decrement(ref LoadCount) == 0;
 			_app_exit_callback();
 			if (flag)
 			{
-				ui();
+				UninitializeModule();
 			}
 		}
 	}
 
 	/// <summary>
-	/// Undoes a partly completed load. Whoever brings ch to zero runs ui after the app-exit
+	/// Undoes a partly completed load. Whoever brings LoadCount to zero runs UninitializeModule after the app-exit
 	/// callback.
 	/// </summary>
 	[DebuggerStepThrough]
@@ -2096,11 +2096,11 @@ internal partial class Module1
 	{
 		try
 		{
-			bool num = Interlocked.Decrement(ref ch) == 0;
+			bool num = Interlocked.Decrement(ref LoadCount) == 0;
 			RunAppExitCallback();
 			if (num)
 			{
-				ui();
+				UninitializeModule();
 			}
 		}
 		catch (Exception innerException2)
@@ -2131,15 +2131,15 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref ch);
+				Interlocked.Increment(ref LoadCount);
 				flag = true;
 			}
-			uf(d);
+			InitializeModule(d);
 		}
 		catch (Exception innerException)
 		{
 			// Only undoes the counter if it was really incremented. A failure before the finally
-			// ran must not decrement ch.
+			// ran must not decrement LoadCount.
 			if (flag)
 			{
 				CompleteLoadFailure(d, innerException);
@@ -2209,31 +2209,31 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Adds uw to the app-domain exit list, which _initatexit_app_domain must have set up first.
+	/// Adds AppDomainExitHook to the app-domain exit list, which _initatexit_app_domain must have set up first.
 	/// </summary>
 	internal unsafe static void RegisterAppDomainExit()
 	{
-		_atexit_m_appdomain((delegate*<void>)(&uw));
+		_atexit_m_appdomain((delegate*<void>)(&AppDomainExitHook));
 	}
 
 	/// <summary>
-	/// Calls ut only when uu reports false, then returns a fresh uu result. The caller therefore
+	/// Calls InitializeCore only when IsCoreReady reports false, then returns a fresh IsCoreReady result. The caller therefore
 	/// learns whether the state holds after the attempt.
 	/// </summary>
 	[DebuggerStepThrough]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool EnsureCoreReady()
 	{
-		if (!uu())
+		if (!IsCoreReady())
 		{
-			ut();
+			InitializeCore();
 		}
-		return uu();
+		return IsCoreReady();
 	}
 
 	/// <summary>
 	/// Sets up the managed atexit list only when EnsureCoreReady succeeds, and returns 0 when it
-	/// does not. 128 bytes give room for 32 four-byte function pointers, which is why cq is 32.
+	/// does not. 128 bytes give room for 32 four-byte function pointers, which is why __exit_list_size is 32.
 	/// </summary>
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
@@ -2243,13 +2243,13 @@ internal partial class Module1
 		if (EnsureCoreReady() == result)
 		{
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			// The block's pointer is stored encoded. Anyone reading cr or cs must decode it before
+			// The block's pointer is stored encoded. Anyone reading __onexitbegin_m or __onexitend_m must decode it before
 			// use.
 			delegate*<void>* pointer = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-			cr = pointer;
+			__onexitbegin_m = pointer;
 			// Begin and end start out equal, which marks the list as empty.
-			cs = pointer;
-			cq = 32u;
+			__onexitend_m = pointer;
+			__exit_list_size = 32u;
 			result2 = 1;
 		}
 		return result2;
@@ -2315,11 +2315,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Adds vj to the managed atexit list set up by _initatexit_m.
+	/// Adds ModuleExitHook to the managed atexit list set up by _initatexit_m.
 	/// </summary>
 	internal unsafe static void RegisterExitHook()
 	{
-		_atexit_m((delegate*<void>)(&vj));
+		_atexit_m((delegate*<void>)(&ModuleExitHook));
 	}
 
 	/// <summary>
