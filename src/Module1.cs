@@ -916,7 +916,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int MySqlConnectionGetValue(CFDMySQLDatabaseConnection* p0);
+	public unsafe static extern int MySqlConnectionGetLowerCaseTableNames(CFDMySQLDatabaseConnection* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1010,7 +1010,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int MySqlConnectionInfoGetValue2(CFDMySQLDatabaseConnectionInfo* p0);
+	public unsafe static extern int MySqlConnectionInfoGetHostPort(CFDMySQLDatabaseConnectionInfo* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1025,17 +1025,17 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionInfoSetValue1(CFDMySQLDatabaseConnectionInfo* p0, int p1);
+	public unsafe static extern void MySqlConnectionInfoSetHostPort(CFDMySQLDatabaseConnectionInfo* p0, int p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int MySqlConnectionInfoGetValue3(CFDMySQLDatabaseConnectionInfo* p0);
+	public unsafe static extern int MySqlConnectionInfoGetSSHEnabled(CFDMySQLDatabaseConnectionInfo* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void MySqlConnectionInfoSetValue2(CFDMySQLDatabaseConnectionInfo* p0, int p1);
+	public unsafe static extern void MySqlConnectionInfoSetSSHEnabled(CFDMySQLDatabaseConnectionInfo* p0, int p1);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1089,7 +1089,7 @@ internal partial class Module1
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern CStringList* MySqlDatabaseInfoGetList(CFDMySQLDatabaseInfo* p0);
+	public unsafe static extern CStringList* MySqlDatabaseInfoGetSupportedTableTypes(CFDMySQLDatabaseInfo* p0);
 
 	[DllImport("NativeDll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

@@ -27,7 +27,8 @@ typedef struct Node {
 /* List: its head at byte 4, where the wrapper reads it. */
 typedef struct { int count; Node *head; } List;
 
-/* The wrapper reads the table list at byte 132; types is what MySqlDatabaseInfoGetList gives. */
+/* The wrapper reads the table list at byte 132, and types through
+ * MySqlDatabaseInfoGetSupportedTableTypes. */
 typedef struct CFDMySQLDatabaseInfo {
 	List types;
 	char reserved[132 - sizeof(List)];
@@ -176,13 +177,16 @@ CFDMySQLDatabaseConnectionInfo *MySqlConnectionInfoConstruct(CFDMySQLDatabaseCon
 
 void MySqlConnectionInfoDestruct(CFDMySQLDatabaseConnectionInfo *self) { SshTunnelInfoDestruct(&self->tunnel); }
 
-int MySqlConnectionInfoGetValue2(CFDMySQLDatabaseConnectionInfo *self) { return self->port; }
+int MySqlConnectionInfoGetHostPort(CFDMySQLDatabaseConnectionInfo *self) { return self->port; }
 
-void MySqlConnectionInfoSetValue1(CFDMySQLDatabaseConnectionInfo *self, int port) { self->port = port; }
+void MySqlConnectionInfoSetHostPort(CFDMySQLDatabaseConnectionInfo *self, int port) { self->port = port; }
 
-int MySqlConnectionInfoGetValue3(CFDMySQLDatabaseConnectionInfo *self) { return self->ssh_enabled; }
+int MySqlConnectionInfoGetSSHEnabled(CFDMySQLDatabaseConnectionInfo *self) { return self->ssh_enabled; }
 
-void MySqlConnectionInfoSetValue2(CFDMySQLDatabaseConnectionInfo *self, int enabled) { self->ssh_enabled = enabled; }
+void MySqlConnectionInfoSetSSHEnabled(CFDMySQLDatabaseConnectionInfo *self, int enabled)
+{
+	self->ssh_enabled = enabled;
+}
 
 /* Keeps a copy, so the caller's tunnel info may go first. */
 void MySqlConnectionInfoSetTunnel(CFDMySQLDatabaseConnectionInfo *self, const CFDSSHTunnelInfo *tunnel)
@@ -246,7 +250,10 @@ void MySqlConnectionOpen(CFDMySQLDatabaseConnection *self, const CString *host, 
 
 int MySqlConnectionGetCharSet(CFDMySQLDatabaseConnection *self) { return self->char_set; }
 
-int MySqlConnectionGetValue(CFDMySQLDatabaseConnection *self) { return self->lower_case_table_names; }
+int MySqlConnectionGetLowerCaseTableNames(CFDMySQLDatabaseConnection *self)
+{
+	return self->lower_case_table_names;
+}
 
 /* ---- database info ---- */
 
@@ -283,7 +290,7 @@ CFDMySQLDatabaseInfo *MySqlConnectionGetDatabaseInfo(CFDMySQLDatabaseConnection 
 	return info;
 }
 
-List *MySqlDatabaseInfoGetList(CFDMySQLDatabaseInfo *self) { return &self->types; }
+List *MySqlDatabaseInfoGetSupportedTableTypes(CFDMySQLDatabaseInfo *self) { return &self->types; }
 
 void MySqlDatabaseInfoDestruct(CFDMySQLDatabaseInfo *self)
 {

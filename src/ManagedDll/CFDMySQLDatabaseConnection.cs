@@ -76,7 +76,7 @@ using System.Runtime.CompilerServices;
 		public bool GetLowerCaseTableNames() {
 			byte n;
 			// Any nonzero native value becomes true.
-			if ((Module1.MySqlConnectionGetValue(nativeHandle)) == 0)
+			if ((Module1.MySqlConnectionGetLowerCaseTableNames(nativeHandle)) == 0)
 			{
 				n = (byte)0;
 			}

@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 		/// inline int GetHostPort()
 		/// </summary>
 		public int GetHostPort() {
-			return Module1.MySqlConnectionInfoGetValue2(nativeHandle);
+			return Module1.MySqlConnectionInfoGetHostPort(nativeHandle);
 		}
 
 
@@ -26,7 +26,7 @@ using System.Runtime.CompilerServices;
 		/// inline void SetHostPort([In] int nHostPort)
 		/// </summary>
 		public void SetHostPort(int nHostPort) {
-			Module1.MySqlConnectionInfoSetValue1(nativeHandle, nHostPort);
+			Module1.MySqlConnectionInfoSetHostPort(nativeHandle, nHostPort);
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ using System.Runtime.CompilerServices;
 			byte n;
 			// Any nonzero native value maps to 1, so callers see only 0 or 1 even though the
 			// return type is int.
-			if ((Module1.MySqlConnectionInfoGetValue3(nativeHandle)) == 0)
+			if ((Module1.MySqlConnectionInfoGetSSHEnabled(nativeHandle)) == 0)
 			{
 				n = (byte)0;
 			}
@@ -53,7 +53,7 @@ using System.Runtime.CompilerServices;
 		/// inline void SetSSHEnabled([In][MarshalAs(UnmanagedType.U1)] bool bEnabled)
 		/// </summary>
 		public void SetSSHEnabled([In][MarshalAs(UnmanagedType.U1)] bool bEnabled) {
-			Module1.MySqlConnectionInfoSetValue2(nativeHandle, bEnabled ? 1 : 0);
+			Module1.MySqlConnectionInfoSetSSHEnabled(nativeHandle, bEnabled ? 1 : 0);
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ using System.Runtime.CompilerServices;
 		/// </summary>
 		public unsafe List<string> GetSupportedTableTypes() {
 			// The native type list is converted into a fresh managed list on each call.
-			return Module1.UConvMy(Module1.MySqlDatabaseInfoGetList(nativeHandle));
+			return Module1.UConvMy(Module1.MySqlDatabaseInfoGetSupportedTableTypes(nativeHandle));
 		}
 
 
