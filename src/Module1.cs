@@ -1852,40 +1852,40 @@ internal partial class Module1
 	/// Fills a PostDllMain record: the int at offset 0 holds AfxIsModuleDll's result and the int at
 	/// offset 4 holds the instance handle. Both must be written before RunDllDetach reads them.
 	/// </summary>
-	internal static unsafe PostDllMain* RunDllAttach(PostDllMain* d)
+	internal static unsafe PostDllMain* RunDllAttach(PostDllMain* record)
 	{
-		*(int*)d = 0;
-		*(int*)d = AfxIsModuleDll();
-		HINSTANCE__* hINSTANCE__;
-		*(int*)((nint)d + 4) = (int)(hINSTANCE__ = AfxGetInstanceHandleHelper());
+		*(int*)record = 0;
+		*(int*)record = AfxIsModuleDll();
+		HINSTANCE__* instance;
+		*(int*)((nint)record + 4) = (int)(instance = AfxGetInstanceHandleHelper());
 		// InternalDllMain is called with reason 1 only when the module-DLL flag is nonzero. Detach
 		// checks the same flag, so the two calls stay paired.
-		if (*(int*)d != 0)
+		if (*(int*)record != 0)
 		{
-			InternalDllMain((HINSTANCE__*)(*(int*)((nint)d + 4)), 1u, (void*)null);
+			InternalDllMain((HINSTANCE__*)(*(int*)((nint)record + 4)), 1u, (void*)null);
 		}
-		return d;
+		return record;
 	}
 
 	/// <summary>
 	/// Detach counterpart, using reason 0. It relies on the record filled by RunDllAttach and does
 	/// nothing when the flag at offset 0 is zero.
 	/// </summary>
-	internal static unsafe void RunDllDetach(PostDllMain* d)
+	internal static unsafe void RunDllDetach(PostDllMain* record)
 	{
-		if (*(int*)d != 0)
+		if (*(int*)record != 0)
 		{
-			InternalDllMain((HINSTANCE__*)(*(int*)((nint)d + 4)), 0u, (void*)null);
+			InternalDllMain((HINSTANCE__*)(*(int*)((nint)record + 4)), 0u, (void*)null);
 		}
 	}
 
 	/// <summary>
 	/// Attaches RawDllMain with reason 1 and a null instance, then returns the record unchanged.
 	/// </summary>
-	internal static unsafe PostRawDllMain* RunRawDllAttach(PostRawDllMain* d)
+	internal static unsafe PostRawDllMain* RunRawDllAttach(PostRawDllMain* record)
 	{
 		RawDllMain(null, 1u, (void*)null);
-		return d;
+		return record;
 	}
 
 	/// <summary>
@@ -2016,12 +2016,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Sets the failure text on the handle in d before InitializeDefaultAppDomain() runs, so a throw from InitializeDefaultAppDomain() is reported
+	/// Sets the failure text on the handle in languageSupport before InitializeDefaultAppDomain() runs, so a throw from InitializeDefaultAppDomain() is reported
 	/// with this message.
 	/// </summary>
-	internal unsafe static void OnAppDomainInitFailed(CrtImplementationDetails.LanguageSupport* d)
+	internal unsafe static void OnAppDomainInitFailed(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		SetHandleTarget((HandleSlot*)d, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetHandleTarget((HandleSlot*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		InitializeDefaultAppDomain();
 	}
 
@@ -2030,9 +2030,9 @@ internal partial class Module1
 	/// unload-registration text.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static void OnUnloadRegistrationFailed(CrtImplementationDetails.LanguageSupport* d)
+	internal unsafe static void OnUnloadRegistrationFailed(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		SetHandleTarget((HandleSlot*)d, "The C++ module failed to load during registration for the unload events.\n");
+		SetHandleTarget((HandleSlot*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterExitEventHandler(new EventHandler(OnProcessExitEvent));
 	}
 
@@ -2077,9 +2077,9 @@ internal partial class Module1
 		{
 			// The decrement is taken before the callback, but UninitializeModule runs after it, and only for the
 			// caller that brought LoadCount to zero.
-			bool flag = Interlocked.Decrement(ref LoadCount) == 0;
+			bool lastLoad = Interlocked.Decrement(ref LoadCount) == 0;
 			_app_exit_callback();
-			if (flag)
+			if (lastLoad)
 			{
 				UninitializeModule();
 			}
@@ -2092,13 +2092,13 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void CompleteLoadFailure(CrtImplementationDetails.LanguageSupport* d, Exception innerException)
+	internal unsafe static void CompleteLoadFailure(CrtImplementationDetails.LanguageSupport* languageSupport, Exception innerException)
 	{
 		try
 		{
-			bool num = Interlocked.Decrement(ref LoadCount) == 0;
+			bool lastLoad = Interlocked.Decrement(ref LoadCount) == 0;
 			RunAppExitCallback();
-			if (num)
+			if (lastLoad)
 			{
 				UninitializeModule();
 			}
@@ -2115,13 +2115,13 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void LoadNativeModule(CrtImplementationDetails.LanguageSupport* d)
+	internal unsafe static void LoadNativeModule(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		bool flag = false;
+		bool counted = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			SetHandleTarget((HandleSlot*)d, "The C++ module failed to load.\n");
+			SetHandleTarget((HandleSlot*)languageSupport, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// The try block is empty and the increment sits in the finally on purpose. A finally
 			// cannot be cut off by an asynchronous abort, so the counter change and the flag that
@@ -2132,33 +2132,33 @@ internal partial class Module1
 			finally
 			{
 				Interlocked.Increment(ref LoadCount);
-				flag = true;
+				counted = true;
 			}
-			InitializeModule(d);
+			InitializeModule(languageSupport);
 		}
 		catch (Exception innerException)
 		{
 			// Only undoes the counter if it was really incremented. A failure before the finally
 			// ran must not decrement LoadCount.
-			if (flag)
+			if (counted)
 			{
-				CompleteLoadFailure(d, innerException);
+				CompleteLoadFailure(languageSupport, innerException);
 			}
 			// Reports the message stored in the handle, together with the exception that caused
 			// the failure.
-			ReportModuleLoadError(GetHandleTarget((HandleSlot*)d), innerException);
+			ReportModuleLoadError(GetHandleTarget((HandleSlot*)languageSupport), innerException);
 		}
 	}
 
-	internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* d)
+	internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		AllocHandleSlot((HandleSlot*)d);
-		return d;
+		AllocHandleSlot((HandleSlot*)languageSupport);
+		return languageSupport;
 	}
 
-	internal unsafe static void FreeHandle(CrtImplementationDetails.LanguageSupport* d)
+	internal unsafe static void FreeHandle(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
-		FreeHandleSlot((HandleSlot*)d);
+		FreeHandleSlot((HandleSlot*)languageSupport);
 	}
 
 	/// <summary>
@@ -2167,21 +2167,21 @@ internal partial class Module1
 	/// the IntPtr from those same 4 bytes.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static HandleSlot* AllocHandleSlot(HandleSlot* d)
+	internal unsafe static HandleSlot* AllocHandleSlot(HandleSlot* slot)
 	{
-		*(int*)d = (int)(IntPtr)GCHandle.Alloc(null);
-		return d;
+		*(int*)slot = (int)(IntPtr)GCHandle.Alloc(null);
+		return slot;
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeHandleSlot(HandleSlot* d)
+	internal unsafe static void FreeHandleSlot(HandleSlot* slot)
 	{
 		// Frees the handle and then zeroes the slot, so GetHandleValue later sees 0 and returns
 		// null. Calling this twice on one slot would free a handle that no longer exists.
-		IntPtr value = new IntPtr(*(int*)d);
-		GCHandle gCHandle = (GCHandle)value;
-		gCHandle.Free();
-		*(int*)d = 0;
+		IntPtr value = new IntPtr(*(int*)slot);
+		GCHandle handle = (GCHandle)value;
+		handle.Free();
+		*(int*)slot = 0;
 	}
 
 	/// <summary>
@@ -2189,23 +2189,23 @@ internal partial class Module1
 	/// that, if the step throws, GetHandleTarget can report what was being attempted.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static HandleSlot* SetHandleTarget(HandleSlot* d, string t)
+	internal unsafe static HandleSlot* SetHandleTarget(HandleSlot* slot, string message)
 	{
-		IntPtr value = new IntPtr(*(int*)d);
-		GCHandle gCHandle = (GCHandle)value;
-		gCHandle.Target = t;
-		return d;
+		IntPtr value = new IntPtr(*(int*)slot);
+		GCHandle handle = (GCHandle)value;
+		handle.Target = message;
+		return slot;
 	}
 
 	/// <summary>
 	/// The cast to string assumes the target was set through SetHandleTarget. Any other target type
 	/// throws InvalidCastException here.
 	/// </summary>
-	internal unsafe static string GetHandleTarget(HandleSlot* d)
+	internal unsafe static string GetHandleTarget(HandleSlot* slot)
 	{
-		IntPtr value = new IntPtr(*(int*)d);
-		GCHandle gCHandle = (GCHandle)value;
-		return (string)gCHandle.Target;
+		IntPtr value = new IntPtr(*(int*)slot);
+		GCHandle handle = (GCHandle)value;
+		return (string)handle.Target;
 	}
 
 	/// <summary>
@@ -2239,20 +2239,20 @@ internal partial class Module1
 	internal unsafe static int _initatexit_m()
 	{
 		bool result = true;
-		int result2 = 0;
+		int initialized = 0;
 		if (EnsureCoreReady() == result)
 		{
-			IntPtr intPtr = Marshal.AllocHGlobal(128);
+			IntPtr block = Marshal.AllocHGlobal(128);
 			// The block's pointer is stored encoded. Anyone reading __onexitbegin_m or __onexitend_m must decode it before
 			// use.
-			delegate*<void>* pointer = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-			__onexitbegin_m = pointer;
+			delegate*<void>* encoded = (delegate*<void>*)_encode_pointer(block.ToPointer());
+			__onexitbegin_m = encoded;
 			// Begin and end start out equal, which marks the list as empty.
-			__onexitend_m = pointer;
+			__onexitend_m = encoded;
 			__exit_list_size = 32u;
-			result2 = 1;
+			initialized = 1;
 		}
-		return result2;
+		return initialized;
 	}
 
 	/// <summary>
@@ -2265,8 +2265,8 @@ internal partial class Module1
 		bool flag = true;
 		if (EnsureCoreReady() == flag)
 		{
-			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+			IntPtr block = Marshal.AllocHGlobal(128);
+			__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(block.ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			__exit_list_size_app_domain = 32u;
 		}
@@ -2278,14 +2278,14 @@ internal partial class Module1
 	/// is returned boxed, so callers must unbox it before use.
 	/// </summary>
 	[DebuggerStepThrough]
-	internal unsafe static ValueType GetHandleValue(CrtImplementationDetails.GCHandleCookie* d)
+	internal unsafe static ValueType GetHandleValue(CrtImplementationDetails.GCHandleCookie* cookie)
 	{
-		uint num = (uint)(*(int*)d);
-		if (num != 0)
+		uint handleValue = (uint)(*(int*)cookie);
+		if (handleValue != 0)
 		{
-			IntPtr value = new IntPtr(num);
-			GCHandle gCHandle = GCHandle.FromIntPtr(value);
-			return (ValueType)gCHandle;
+			IntPtr value = new IntPtr(handleValue);
+			GCHandle handle = GCHandle.FromIntPtr(value);
+			return (ValueType)handle;
 		}
 		return null;
 	}
@@ -2324,25 +2324,25 @@ internal partial class Module1
 
 	/// <summary>
 	/// Walks a native linked list. The head position is at offset 4 of the list; each node holds
-	/// the next node at offset 0 and the element at offset 8. ddd must not be null, because it is
+	/// the next node at offset 0 and the element at offset 8. nativeList must not be null, because it is
 	/// read before any check.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDTableInfo> UConv(NativeTableInfo* ddd)
+	internal unsafe static List<ManagedDll.CFDTableInfo> UConv(NativeTableInfo* nativeList)
 	{
-		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
+		__POSITION* position = (__POSITION*)(*(nint*)((nint)nativeList + 4));
 		List<ManagedDll.CFDTableInfo> list = new List<ManagedDll.CFDTableInfo>();
 		// An empty list (null head) yields an empty managed list, never null.
-		if (ptr != null)
+		if (position != null)
 		{
 			while (true)
 			{
-				__POSITION* ptr2 = ptr;
+				__POSITION* node = position;
 				// The next pointer is read before the current node is wrapped, so the loop ends
 				// right after the node whose next pointer is null.
-				ptr = (__POSITION*)(*(nint*)ptr);
-				CFDAccessDAOTableInfo* ptr3 = (CFDAccessDAOTableInfo*)(*(nint*)((nint)ptr2 + 8));
-				list.Add(new ManagedDll.CFDAccessDAOTableInfo(ptr3));
-				if (ptr == null)
+				position = (__POSITION*)(*(nint*)position);
+				CFDAccessDAOTableInfo* element = (CFDAccessDAOTableInfo*)(*(nint*)((nint)node + 8));
+				list.Add(new ManagedDll.CFDAccessDAOTableInfo(element));
+				if (position == null)
 				{
 					break;
 				}
@@ -2352,24 +2352,24 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The only converter that accepts null. It returns an empty list when ddd is null or when the
+	/// The only converter that accepts null. It returns an empty list when nativeList is null or when the
 	/// int at offset 12 is zero, and only then reads the head at offset 4.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDIndexFieldInfo> UConv(IndexFieldList* ddd)
+	internal unsafe static List<ManagedDll.CFDIndexFieldInfo> UConv(IndexFieldList* nativeList)
 	{
 		List<ManagedDll.CFDIndexFieldInfo> list = new List<ManagedDll.CFDIndexFieldInfo>();
-		if (ddd != null && *(int*)((nint)ddd + 12) != 0)
+		if (nativeList != null && *(int*)((nint)nativeList + 12) != 0)
 		{
-			__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
-			if (ptr != null)
+			__POSITION* position = (__POSITION*)(*(nint*)((nint)nativeList + 4));
+			if (position != null)
 			{
 				while (true)
 				{
-					__POSITION* ptr2 = ptr;
-					ptr = (__POSITION*)(*(nint*)ptr);
-					CFDIndexFieldInfo* ptr3 = (CFDIndexFieldInfo*)(*(nint*)((nint)ptr2 + 8));
-					list.Add(new ManagedDll.CFDIndexFieldInfo(ptr3));
-					if (ptr == null)
+					__POSITION* node = position;
+					position = (__POSITION*)(*(nint*)position);
+					CFDIndexFieldInfo* element = (CFDIndexFieldInfo*)(*(nint*)((nint)node + 8));
+					list.Add(new ManagedDll.CFDIndexFieldInfo(element));
+					if (position == null)
 					{
 						break;
 					}
@@ -2384,19 +2384,19 @@ internal partial class Module1
 	/// Same walk as UConv for tables, but each element is wrapped as a MySQL table. Passing an
 	/// Access list here would mis-type every element.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDTableInfo> UConvMy(NativeTableInfo* ddd)
+	internal unsafe static List<ManagedDll.CFDTableInfo> UConvMy(NativeTableInfo* nativeList)
 	{
-		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
+		__POSITION* position = (__POSITION*)(*(nint*)((nint)nativeList + 4));
 		List<ManagedDll.CFDTableInfo> list = new List<ManagedDll.CFDTableInfo>();
-		if (ptr != null)
+		if (position != null)
 		{
 			while (true)
 			{
-				__POSITION* ptr2 = ptr;
-				ptr = (__POSITION*)(*(nint*)ptr);
-				CFDMySQLTableInfo* ptr3 = (CFDMySQLTableInfo*)(*(nint*)((nint)ptr2 + 8));
-				list.Add(new ManagedDll.CFDMySQLTableInfo(ptr3));
-				if (ptr == null)
+				__POSITION* node = position;
+				position = (__POSITION*)(*(nint*)position);
+				CFDMySQLTableInfo* element = (CFDMySQLTableInfo*)(*(nint*)((nint)node + 8));
+				list.Add(new ManagedDll.CFDMySQLTableInfo(element));
+				if (position == null)
 				{
 					break;
 				}
@@ -2407,21 +2407,21 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same node layout (next at offset 0, element at offset 8); elements are wrapped as Access DAO
-	/// fields. ddd must not be null.
+	/// fields. nativeList must not be null.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDFieldInfo> UConv(FieldList* ddd)
+	internal unsafe static List<ManagedDll.CFDFieldInfo> UConv(FieldList* nativeList)
 	{
-		__POSITION* ptr = (__POSITION*)(*(int*)((nint)ddd + 4));
+		__POSITION* position = (__POSITION*)(*(int*)((nint)nativeList + 4));
 		List<ManagedDll.CFDFieldInfo> list = new List<ManagedDll.CFDFieldInfo>();
-		if (ptr != null)
+		if (position != null)
 		{
 			while (true)
 			{
-				__POSITION* ptr2 = ptr;
-				ptr = (__POSITION*)(*(int*)ptr);
-				ManagedDll.CFDAccessDAOFieldInfo item = new ManagedDll.CFDAccessDAOFieldInfo((CFDAccessDAOFieldInfo*)(*(int*)((nint)ptr2 + 8)));
+				__POSITION* node = position;
+				position = (__POSITION*)(*(int*)position);
+				ManagedDll.CFDAccessDAOFieldInfo item = new ManagedDll.CFDAccessDAOFieldInfo((CFDAccessDAOFieldInfo*)(*(int*)((nint)node + 8)));
 				list.Add(item);
-				if (ptr == null)
+				if (position == null)
 				{
 					break;
 				}
@@ -2434,19 +2434,19 @@ internal partial class Module1
 	/// MySQL counterpart of the field converter. The list kind must match, because the element
 	/// pointer is cast without any check.
 	/// </summary>
-	internal unsafe static List<ManagedDll.CFDFieldInfo> UConvMy(FieldList* ddd)
+	internal unsafe static List<ManagedDll.CFDFieldInfo> UConvMy(FieldList* nativeList)
 	{
-		__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4));
+		__POSITION* position = (__POSITION*)(*(nint*)((nint)nativeList + 4));
 		List<ManagedDll.CFDFieldInfo> list = new List<ManagedDll.CFDFieldInfo>();
-		if (ptr != null)
+		if (position != null)
 		{
 			while (true)
 			{
-				__POSITION* ptr2 = ptr;
-				ptr = (__POSITION*)(*(nint*)ptr);
-				ManagedDll.CFDMySQLFieldInfo item = new ManagedDll.CFDMySQLFieldInfo((CFDMySQLFieldInfo*)(*(nint*)((nint)ptr2 + 8)));
+				__POSITION* node = position;
+				position = (__POSITION*)(*(nint*)position);
+				ManagedDll.CFDMySQLFieldInfo item = new ManagedDll.CFDMySQLFieldInfo((CFDMySQLFieldInfo*)(*(nint*)((nint)node + 8)));
 				list.Add(item);
-				if (ptr == null)
+				if (position == null)
 				{
 					break;
 				}
@@ -2459,12 +2459,12 @@ internal partial class Module1
 	/// Same walk over a list of strings: each node holds its CString at offset 8, whose chars are
 	/// copied into a new managed string.
 	/// </summary>
-	internal unsafe static List<string> UConvMy(CStringList* ddd)
+	internal unsafe static List<string> UConvMy(CStringList* nativeList)
 	{
 		List<string> list = new List<string>();
-		for (__POSITION* ptr = (__POSITION*)(*(nint*)((nint)ddd + 4)); ptr != null; ptr = (__POSITION*)(*(nint*)ptr))
+		for (__POSITION* position = (__POSITION*)(*(nint*)((nint)nativeList + 4)); position != null; position = (__POSITION*)(*(nint*)position))
 		{
-			list.Add(new string(SimpleStringGetChars((ATL.CSimpleString*)((nint)ptr + 8))));
+			list.Add(new string(SimpleStringGetChars((ATL.CSimpleString*)((nint)position + 8))));
 		}
 		return list;
 	}
@@ -2473,16 +2473,16 @@ internal partial class Module1
 	/// Returns the native object behind the managed wrapper, so its lifetime stays tied to that
 	/// wrapper.
 	/// </summary>
-	internal unsafe static CFDMySQLDatabaseConnectionInfo* UConv(ManagedDll.CFDMySQLDatabaseConnectionInfo d)
+	internal unsafe static CFDMySQLDatabaseConnectionInfo* UConv(ManagedDll.CFDMySQLDatabaseConnectionInfo info)
 	{
-		return (CFDMySQLDatabaseConnectionInfo*)d.GetNativeHandle();
+		return (CFDMySQLDatabaseConnectionInfo*)info.GetNativeHandle();
 	}
 
 	/// <summary>
 	/// Destroys the native string passed in, so the caller must not use str afterwards. It always
 	/// returns 1.
 	/// </summary>
-	internal unsafe static int ExecuteWithStringOutput(CFDDatabaseConnection* d, CString* str)
+	internal unsafe static int ExecuteWithStringOutput(CFDDatabaseConnection* connection, CString* str)
 	{
 		StringDestruct(str);
 		return 1;

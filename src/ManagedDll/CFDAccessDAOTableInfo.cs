@@ -10,8 +10,8 @@ namespace ManagedDll
 		/// <summary>
 		/// Stores the pointer without copying and without owning it; this class never frees it.
 		/// </summary>
-		internal unsafe CFDAccessDAOTableInfo(global::CFDAccessDAOTableInfo* dd) {
-			nativeHandle = dd;
+		internal unsafe CFDAccessDAOTableInfo(global::CFDAccessDAOTableInfo* handle) {
+			nativeHandle = handle;
 		}
 	}
 }

@@ -20,7 +20,7 @@ using System.Runtime.InteropServices;
 			GC.SuppressFinalize(this);
 		}
 
-		protected virtual void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
+		protected virtual void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
 		}
 
 		/// <summary>

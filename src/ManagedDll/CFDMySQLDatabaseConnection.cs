@@ -109,8 +109,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// CFDMySQLDatabaseConnection::~CFDMySQLDatabaseConnection(){}
 		/// </summary>
-		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
-			if (d)
+		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing)
 			{
 				try
 				{

@@ -78,8 +78,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// CFDMySQLDatabaseConnectionInfo::~CFDMySQLDatabaseConnectionInfo(){}
 		/// </summary>
-		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
-			if (d)
+		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing)
 			{
 				// The finally block runs base cleanup even if freeing the native object throws.
 				try

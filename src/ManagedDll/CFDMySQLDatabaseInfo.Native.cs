@@ -5,8 +5,8 @@ namespace ManagedDll
 		/// <summary>
 		/// Takes over the native database info, which Dispose frees.
 		/// </summary>
-		internal unsafe CFDMySQLDatabaseInfo(global::CFDMySQLDatabaseInfo* dd) {
-			nativeHandle = dd;
+		internal unsafe CFDMySQLDatabaseInfo(global::CFDMySQLDatabaseInfo* handle) {
+			nativeHandle = handle;
 		}
 
 		private unsafe void DestroyNative() {

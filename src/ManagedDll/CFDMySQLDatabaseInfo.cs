@@ -18,8 +18,8 @@ using System.Runtime.CompilerServices;
 		public override unsafe List<CFDTableInfo> Tables() {
 			// Reads the table list at a fixed byte offset of 132 into the native object, so this
 			// breaks if the native layout changes.
-			NativeTableInfo* xtinfo = ((NativeTableInfo*) ((byte*) nativeHandle + 132));
-			return Module1.UConvMy(xtinfo);
+			NativeTableInfo* tableList = ((NativeTableInfo*) ((byte*) nativeHandle + 132));
+			return Module1.UConvMy(tableList);
 		}
 
 		/// <summary>
@@ -42,8 +42,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// CFDMySQLDatabaseInfo::~CFDMySQLDatabaseInfo(){}
 		/// </summary>
-		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
-			if (d)
+		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing)
 			{
 				// The finally block makes base cleanup run even when DestroyNative throws.
 				try

@@ -10,8 +10,8 @@ namespace ManagedDll
 		/// <summary>
 		/// Stores the pointer without copying and without owning it; this class never frees it.
 		/// </summary>
-		internal unsafe CFDMySQLFieldInfo(global::CFDMySQLFieldInfo* dd) {
-			nativeHandle = dd;
+		internal unsafe CFDMySQLFieldInfo(global::CFDMySQLFieldInfo* handle) {
+			nativeHandle = handle;
 		}
 	}
 }

@@ -33,8 +33,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// CFDMySQLForeignKeyFieldInfo::~CFDMySQLForeignKeyFieldInfo(){}
 		/// </summary>
-		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
-			if (d)
+		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing)
 			{
 				try
 				{

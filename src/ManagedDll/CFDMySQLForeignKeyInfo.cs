@@ -21,8 +21,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// CFDMySQLForeignKeyInfo::~CFDMySQLForeignKeyInfo(){}
 		/// </summary>
-		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool d) {
-			if (d)
+		protected override void Dispose([In][MarshalAs(UnmanagedType.U1)] bool disposing) {
+			if (disposing)
 			{
 				// Base disposal is in finally so it runs even if the native free fails.
 				try

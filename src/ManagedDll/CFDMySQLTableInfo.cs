@@ -10,8 +10,8 @@ namespace ManagedDll
 		/// <summary>
 		/// Stores the pointer without copying and without owning it; this class never frees it.
 		/// </summary>
-		internal unsafe CFDMySQLTableInfo(global::CFDMySQLTableInfo* dd) {
-			nativeHandle = dd;
+		internal unsafe CFDMySQLTableInfo(global::CFDMySQLTableInfo* handle) {
+			nativeHandle = handle;
 		}
 	}
 }

@@ -12,8 +12,8 @@ using System.Runtime.CompilerServices;
 		/// <summary>
 		/// Stores the pointer without copying and without owning it; this class never frees it.
 		/// </summary>
-		public unsafe CFDVariant(global::CFDVariant* dd) {
-			nativeHandle = dd;
+		public unsafe CFDVariant(global::CFDVariant* handle) {
+			nativeHandle = handle;
 		}
 
 	}
