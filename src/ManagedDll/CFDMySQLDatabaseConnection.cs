@@ -74,18 +74,8 @@ using System.Runtime.CompilerServices;
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool GetLowerCaseTableNames() {
-			byte n;
 			// Any nonzero native value becomes true.
-			if ((Module1.MySqlConnectionGetLowerCaseTableNames(nativeHandle)) == 0)
-			{
-				n = (byte)0;
-			}
-			else
-			{
-				n = (byte)1;
-			}
-			byte d = n;
-			return d != 0;
+			return Module1.MySqlConnectionGetLowerCaseTableNames(nativeHandle) != 0;
 		}
 
 

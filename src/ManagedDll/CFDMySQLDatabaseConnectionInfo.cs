@@ -33,19 +33,9 @@ using System.Runtime.CompilerServices;
 		/// inline bool GetSSHEnabled() const
 		/// </summary>
 		public int GetSSHEnabled() {
-			byte n;
 			// Any nonzero native value maps to 1, so callers see only 0 or 1 even though the
 			// return type is int.
-			if ((Module1.MySqlConnectionInfoGetSSHEnabled(nativeHandle)) == 0)
-			{
-				n = (byte)0;
-			}
-			else
-			{
-				n = (byte)1;
-			}
-			byte d = n;
-			return d;
+			return Module1.MySqlConnectionInfoGetSSHEnabled(nativeHandle) != 0 ? 1 : 0;
 		}
 
 
