@@ -171,7 +171,7 @@ void SshTunnelInfoDestruct(CFDSSHTunnelInfo *self) { (void)self; }
 CFDMySQLDatabaseConnectionInfo *MySqlConnectionInfoConstruct(CFDMySQLDatabaseConnectionInfo *self)
 {
 	memset(self, 0, sizeof *self);
-	self->port = 3306;
+	self->port = MYSQL_PORT;
 	return self;
 }
 

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Xunit;
 
-	public class JobTests
+	public class WrapperTests
 	{
 		[Fact]
 		public void OpenConnectsThroughThePortOfTheInfo()
