@@ -13,7 +13,7 @@ using Microsoft.VisualC;
 	{
 		[SpecialName]
 		public static unsafe void CopyFrom(CString* target, CString* source) {
-			// Copies through native code, so both pointers must point to valid blocks.
+			// Copies through native code, so both pointers must point to valid strings.
 			Module1.StringConstruct(target, source);
 		}
 
